@@ -1,0 +1,6 @@
+namespace WorkData.Entity
+{
+    public class WellDeploy
+    {
+    }
+}
