@@ -123,7 +123,8 @@ public static class EntityHelp
                     ColumnWidth = "80",
                     OrderBy = 6,
                     Show = "是",
-                    TableName = tableName
+                    TableName = tableName,
+                    IsMust = "否"
                 }).ExecuteCommand();
         }
         {
@@ -140,7 +141,8 @@ public static class EntityHelp
                     ColumnWidth = "80",
                     OrderBy = 6,
                     Show = "是",
-                    TableName = tableName
+                    TableName = tableName,
+                    IsMust = "否"
                 }).ExecuteCommand();
         }
     }
