@@ -35,7 +35,7 @@ namespace WorkData
             {
                 if (config == null)
                 {
-                    config = ReadConfig();
+                    config = ReadConfig() ?? new ReporterConfig();
                 }
                 config.NeedReport = value;
                 WriteConfig(config);
