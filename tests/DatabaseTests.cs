@@ -221,9 +221,20 @@ namespace WorkData.Tests
         }
 
         [Fact]
-        public void DynamicDbOpensAnotherDatabaseFile()
+        public void DbFollowsResetDBAndDynamicDbOpensAnotherFile()
         {
             string project = Project.Open(initDatabase: false);
+            CustomSqlSugarClient db = DBHelp.Db;
+            Assert.Same(db, DBHelp.Db);
+            Assert.NotSame(db, DBHelp.NewDb);
+            Assert.Equal(Config.ConnectionString, DBHelp.NewDb.CurrentConnectionConfig.ConnectionString);
+            Config.ProjectPath = string.Empty;
+            DBHelp.ResetDB();
+            Assert.Null(DBHelp.Db);
+            Config.ProjectPath = project;
+            DBHelp.ResetDB();
+            Assert.NotSame(db, DBHelp.Db);
+
             string path = Path.Combine(project, "other.db");
             var other = DBHelp.DynamicDb(path);
             other.Ado.ExecuteCommand(other.GetCreateTableSql(other.GetEntityInfo<WorkArea>()));
