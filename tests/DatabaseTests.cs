@@ -1,5 +1,6 @@
 using SqlSugar;
 using WorkData.Entity;
+using WorkData.EntityBase;
 using Xunit;
 
 namespace WorkData.Tests
@@ -40,6 +41,9 @@ namespace WorkData.Tests
             string deflectionSql = Project.Query("SELECT sql FROM sqlite_master WHERE name = 'well_deflection'").Single();
             Assert.Contains("FOREIGN KEY (JH) REFERENCES well_base(JH)", deflectionSql);
             Assert.Contains("Primary key(\"JH\")", Project.Query("SELECT sql FROM sqlite_master WHERE name = 'well_base'").Single());
+
+            DBHelp.Db.Insertable(new ConfigTable { ConfigID = 1, configClass = (ConfigClass)2 }).ExecuteCommand();
+            Assert.Equal((ConfigClass)2, DBHelp.Db.Queryable<ConfigTable>().First().configClass);
         }
 
         [Fact]
@@ -146,6 +150,7 @@ namespace WorkData.Tests
             Assert.Contains(DBHelp.GetEntityColumnInfo(typeof(WellBase)), c => c.DbColumnName == "GQID");
 
             // MAXZ is declared on the base class InterpretTableXYZ.
+            Assert.Equal("MAXZ", DBHelp.GetColumnName<InterpretDepthLayer>(o => o.MAXZ));
             DbColumnInfo maxz = DBHelp.NewDb.GetDbColumnInfo<InterpretDepthLayer>(o => o.MAXZ);
             Assert.Equal(("MAXZ", "real", true), (maxz.DbColumnName, maxz.DataType, maxz.IsNullable));
 
@@ -193,9 +198,10 @@ namespace WorkData.Tests
             db.BulkInsert(Wells("W1", "W2", "W3"));
             db.BulkInsert(new List<WellDeflection>
             {
-                new WellDeflection { ID = 1, JH = "W1", JS = 0, BZB = 0, DZB = 0 },
-                new WellDeflection { ID = 2, JH = "W1", JS = 100, BZB = 10, DZB = 20 },
-                new WellDeflection { ID = 3, JH = "W1", JS = 200, BZB = 50, DZB = 60 },
+                // Not in the order of depth.
+                new WellDeflection { ID = 1, JH = "W1", JS = 200, BZB = 50, DZB = 60 },
+                new WellDeflection { ID = 2, JH = "W1", JS = 0, BZB = 0, DZB = 0 },
+                new WellDeflection { ID = 3, JH = "W1", JS = 100, BZB = 10, DZB = 20 },
                 new WellDeflection { ID = 4, JH = "W2", JS = 0, BZB = 0, DZB = 0 },
                 new WellDeflection { ID = 5, JH = "W2", JS = 400, BZB = -40, DZB = 80 },
                 new WellDeflection { ID = 6, JH = "W3", JS = 0, BZB = 0, DZB = 0 },

@@ -20,7 +20,8 @@ namespace WorkData.Tests
             Assert.Equal(project + "\\middle\\well_base\\c.kev", FileHelp.GetEntityFilePath<WellBase>("middle", "c.kev"));
             Assert.Equal(project + "\\middle\\reservoirdata\\SYHD\\S1.kev", FileHelp.GetMiddleDrawByReservoirData("SYHD", "S1"));
             Assert.Equal(Path.Combine(project, "d.kev"), FileHelp.GetProjectFile("\\d.kev"));
-            foreach (string dir in new[] { "\\Map", "\\Config", "\\middle\\well_base", "\\middle\\reservoirdata\\SYHD" })
+            Assert.Equal(project + "\\middle\\well_base\\SYHD\\S1.merge", FileHelp.GetMergeParaFile(typeof(WellBase), "S1", "SYHD"));
+            foreach (string dir in new[] { "\\Map", "\\Config", "\\middle\\well_base", "\\middle\\reservoirdata\\SYHD", "\\middle\\well_base\\SYHD" })
             {
                 Assert.True(Directory.Exists(project + dir), dir);
             }
@@ -78,6 +79,8 @@ namespace WorkData.Tests
             string adjust = FileHelp.MakeAdjustDraw(renamed);
             Assert.Equal(FileHelp.GetResultFile("b_adjust.kev"), adjust);
             Assert.Equal("one", File.ReadAllText(adjust));
+            Assert.Equal(taken, FileHelp.Rename(adjust, "taken"));
+            Assert.Equal("one", File.ReadAllText(taken));
         }
 
         [Fact]

@@ -13,6 +13,8 @@ namespace WorkData.Tests
             public double? X { get; set; }
 
             public double? Y { get; set; }
+
+            public string Layer { get; set; }
         }
 
         [Fact]
@@ -86,6 +88,13 @@ namespace WorkData.Tests
             }
             byReflection.JH = "W2";
             Assert.Equal("W1", well.JH);
+
+            // A list keeps its items in an array; Tuple has no parameterless constructor.
+            var wells = new List<WellBase> { well };
+            var wellsCopy = ObjectClone<WellBase, WellBase>.DeepCopyByReflection(wells);
+            Assert.Equal("W1", wellsCopy[0].JH);
+            Assert.NotSame(well, wellsCopy[0]);
+            Assert.Equal(1.5, ObjectClone<WellBase, WellBase>.DeepCopyByReflection(Tuple.Create(well, 1.5)).Item2);
         }
     }
 }

@@ -41,7 +41,7 @@ namespace WorkData
         private static bool CaculateZ(string wellName, string layerName, List<string> resultWells, List<double> lstX, List<double> lstY, List<double> lstZ)
         {
             Trace.WriteLine("Well: " + wellName);
-            var dvs = DBHelp.NewDb.Queryable<WellDeflection>().Select(it => new { it.JH, it.JS, it.BZB, it.DZB }).Where(it => it.JH == wellName).ToList();
+            var dvs = DBHelp.NewDb.Queryable<WellDeflection>().OrderBy(it => it.JS).Select(it => new { it.JH, it.JS, it.BZB, it.DZB }).Where(it => it.JH == wellName).ToList();
             var marker = DBHelp.NewDb.Queryable<InterpretDrillWellLayered>().Select(it => new { it.SD }).Where("JH=@jh and CW=@cw COLLATE NOCASE", new { jh = wellName, cw = layerName }).First();
             if (marker == null || marker.SD == null || dvs == null || dvs.Count == 0)
             {

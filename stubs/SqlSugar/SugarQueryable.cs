@@ -45,6 +45,14 @@ namespace SqlSugar
             return this;
         }
 
+        public SugarQueryable<T> OrderBy(Expression<Func<T, object>> expression)
+        {
+            var source = rows;
+            var key = expression.Compile();
+            rows = items => source(items).OrderBy(key);
+            return this;
+        }
+
         public SugarQueryable<TResult> Select<TResult>(Expression<Func<T, TResult>> expression)
         {
             var source = rows;

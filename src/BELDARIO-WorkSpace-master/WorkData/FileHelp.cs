@@ -910,7 +910,10 @@ namespace WorkData
         public static string GetMergeParaFile(Type t, string layerName, string subTypeName = "")
         {
             if (!string.IsNullOrEmpty(subTypeName))
+            {
+                Directory.CreateDirectory(GetEntityFilePath(t, "middle", subTypeName));
                 return GetEntityFilePath(t, "middle", subTypeName + "\\" + layerName + ".merge");
+            }
             else return GetEntityFilePath(t, "middle", layerName + ".merge");
         }
 
@@ -1083,7 +1086,9 @@ namespace WorkData
             }
 
             string relativePath = fullPath;
-            if (fullPath.StartsWith(WorkData.Config.ProjectPath, StringComparison.CurrentCultureIgnoreCase))
+            if (fullPath.Length > WorkData.Config.ProjectPath.Length
+                && fullPath.StartsWith(WorkData.Config.ProjectPath, StringComparison.CurrentCultureIgnoreCase)
+                && (fullPath[WorkData.Config.ProjectPath.Length] == '\\' || fullPath[WorkData.Config.ProjectPath.Length] == Path.DirectorySeparatorChar))
             {
                 relativePath = fullPath.Remove(0, WorkData.Config.ProjectPath.Length + 1);
             }
@@ -1362,7 +1367,7 @@ namespace WorkData
                 string srcrowfile = Path.Combine(sourceFileInfo.Directory.FullName,
                     sourceFileInfo.Name.Replace(sourceFileInfo.Extension, ".dfg"));
                 string destrowfile = Path.Combine(destFileInfo.Directory.FullName,
-                       destFileInfo.Name.Replace(sourceFileInfo.Extension, ".dfg"));
+                       destFileInfo.Name.Replace(destFileInfo.Extension, ".dfg"));
                 if (File.Exists(srcrowfile))
                 {
                     MakeBackupFile(srcrowfile, destrowfile, true);
@@ -1372,7 +1377,7 @@ namespace WorkData
                     string srccfgfile = Path.Combine(sourceFileInfo.Directory.FullName,
                         sourceFileInfo.Name.Replace(sourceFileInfo.Extension, ".cfg"));
                     string destcfgfile = Path.Combine(destFileInfo.Directory.FullName,
-                        destFileInfo.Name.Replace(sourceFileInfo.Extension, ".cfg"));
+                        destFileInfo.Name.Replace(destFileInfo.Extension, ".cfg"));
                     if (File.Exists(srccfgfile))
                     {
                         MakeBackupFile(srccfgfile, destcfgfile, true);
@@ -1411,7 +1416,7 @@ namespace WorkData
             }
             else
             {
-                fileInfo.MoveTo(destFile);
+                fileInfo.MoveTo(destFile, overWrite);
                 return destFile;
             }
         }

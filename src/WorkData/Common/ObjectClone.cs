@@ -26,7 +26,7 @@ namespace WorkData
 
             foreach (var item in typeof(TOut).GetProperties())
             {
-                if (!item.CanWrite)
+                if (!item.CanWrite || typeof(TIn).GetProperty(item.Name) == null)
                     continue;
 
                 //赋值语句右边的lambda p.XXX
@@ -60,7 +60,16 @@ namespace WorkData
         /// <returns></returns>
         public static T DeepCopyByReflection<T>(T obj)
         {
-            if (obj is string || obj.GetType().IsValueType)
+            if (obj == null || obj is string || obj.GetType().IsValueType)
+                return obj;
+            if (obj is Array array)
+            {
+                Array copy = (Array)array.Clone();
+                for (int i = 0; i < copy.Length && copy.Rank == 1; i++)
+                    copy.SetValue(DeepCopyByReflection(array.GetValue(i)), i);
+                return (T)(object)copy;
+            }
+            if (obj.GetType().GetConstructor(Type.EmptyTypes) == null)
                 return obj;
 
             object retval = Activator.CreateInstance(obj.GetType());

@@ -139,7 +139,7 @@ public static class EntityHelp
                     ColumnName = "HD",
                     ColumnType = "浮点",
                     ColumnWidth = "80",
-                    OrderBy = 6,
+                    OrderBy = 8,
                     Show = "是",
                     TableName = tableName,
                     IsMust = "否"
@@ -1129,7 +1129,7 @@ public static class EntityHelp
         list.AddRow("Y值", "Y", "浮点", "80", 4, "是", string.Empty, string.Empty, "hori_well_fractur_coord", "否");
         list.AddRow("Z值", "Z", "浮点", "80", 4, "是", string.Empty, string.Empty, "hori_well_fractur_coord", "否");
         list.AddRow("深度", "SD", "浮点", "80", 4, "是", string.Empty, string.Empty, "hori_well_fractur_coord", "否");
-        list.AddRow("顶底类型", "SD_TYPE", "文本", "80", 1, "是", string.Empty, string.Empty, "hori_well_fractur_coord", "1");
+        list.AddRow("顶底类型", "SD_TYPE", "文本", "80", 1, "是", string.Empty, string.Empty, "hori_well_fractur_coord", "是");
 
         list.AddRow("ID", "ID", "整型", "80", 1, "是", string.Empty, string.Empty, "hori_well_fractur_parameter", "否");
         list.AddRow("井号", "JH", "文本", "80", 2, "是", string.Empty, string.Empty, "hori_well_fractur_parameter", "是");
@@ -1173,7 +1173,7 @@ public static class EntityHelp
         list.AddRow("地层代码", "code", "文本", "80", 3, "是", string.Empty, string.Empty, "stratum_division", "否");
         list.AddRow("父ID", "parentID", "整型", "80", 4, "是", string.Empty, string.Empty, "stratum_division", "否");
         list.AddRow("层级名称", "classname", "文本", "80", 5, "是", string.Empty, string.Empty, "stratum_division", "否");
-        list.AddRow("次序", "classname", "整型", "80", 6, "是", string.Empty, string.Empty, "stratum_division", "否");
+        list.AddRow("次序", "orderId", "整型", "80", 6, "是", string.Empty, string.Empty, "stratum_division", "否");
 
         list.AddRow("ID", "ID", "整型", "80", 1, "是", string.Empty, string.Empty, "well_reservesLayer", "否");
         list.AddRow("井号", "Well", "文本", "80", 2, "是", string.Empty, string.Empty, "well_reservesLayer", "否");

@@ -127,7 +127,7 @@ namespace WorkData
             var ex = GetMemeberExpression(expression);
             if (ex is MemberExpression memepr)
             {
-                EntityColumnInfo ec = this.GetEntityInfo<T>().Columns.FirstOrDefault(r => r.PropertyInfo == memepr.Member);
+                EntityColumnInfo ec = this.GetEntityInfo<T>().Columns.FirstOrDefault(r => r.PropertyInfo.MetadataToken == memepr.Member.MetadataToken);
                 if (ec != null)
                 {
                     return ec.DbColumnName;

@@ -21,7 +21,7 @@ namespace WorkData.Entity
         public string? Title { get; set; }
 
         [SugarColumn(ColumnName = "ConfigClass", ColumnDescription = "ConfigClass", IsNullable = true)]
-        public int ConfigClass { get; set; }
+        public int ConfigClass { get => (int)configClass; set => configClass = (ConfigClass)value; }
 
         [SugarColumn(ColumnName = "ConfigType", ColumnDescription = "ConfigType", IsNullable = true)]
         public int ConfigType { get => (int)configType; set => configType = (ConfigType)value; }
