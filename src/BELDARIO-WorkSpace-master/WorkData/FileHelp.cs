@@ -911,8 +911,9 @@ namespace WorkData
         {
             if (!string.IsNullOrEmpty(subTypeName))
             {
-                Directory.CreateDirectory(GetEntityFilePath(t, "middle", subTypeName));
-                return GetEntityFilePath(t, "middle", subTypeName + "\\" + layerName + ".merge");
+                string strDir = GetEntityFilePath(t, "middle", subTypeName);
+                Directory.CreateDirectory(strDir);
+                return strDir + '\\' + layerName + ".merge";
             }
             else return GetEntityFilePath(t, "middle", layerName + ".merge");
         }
@@ -1086,9 +1087,8 @@ namespace WorkData
             }
 
             string relativePath = fullPath;
-            if (fullPath.Length > WorkData.Config.ProjectPath.Length
-                && fullPath.StartsWith(WorkData.Config.ProjectPath, StringComparison.CurrentCultureIgnoreCase)
-                && (fullPath[WorkData.Config.ProjectPath.Length] == '\\' || fullPath[WorkData.Config.ProjectPath.Length] == Path.DirectorySeparatorChar))
+            if (fullPath.StartsWith(WorkData.Config.ProjectPath + '\\', StringComparison.CurrentCultureIgnoreCase)
+                || fullPath.StartsWith(WorkData.Config.ProjectPath + Path.DirectorySeparatorChar, StringComparison.CurrentCultureIgnoreCase))
             {
                 relativePath = fullPath.Remove(0, WorkData.Config.ProjectPath.Length + 1);
             }

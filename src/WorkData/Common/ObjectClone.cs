@@ -26,12 +26,13 @@ namespace WorkData
 
             foreach (var item in typeof(TOut).GetProperties())
             {
-                if (!item.CanWrite || typeof(TIn).GetProperty(item.Name) == null)
+                var inProperty = typeof(TIn).GetProperty(item.Name);
+                if (!item.CanWrite || inProperty == null)
                     continue;
 
                 //赋值语句右边的lambda p.XXX
                 var property =
-        Expression.Property(parameterExpression, typeof(TIn).GetProperty(item.Name));
+        Expression.Property(parameterExpression, inProperty);
 
                 //p.A=p.XXX
                 MemberBinding memberBinding = Expression.Bind(item, property);
