@@ -124,10 +124,10 @@ namespace WorkData
 
         public string GetColumnName<T>(Expression<Func<T, object>> expression)
         {
-            var ex = GetMemeberExpression(expression);
-            if (ex is MemberExpression memepr)
+            var ex = GetMemberExpression(expression);
+            if (ex is MemberExpression member)
             {
-                EntityColumnInfo ec = this.GetEntityInfo<T>().Columns.FirstOrDefault(r => r.PropertyInfo.MetadataToken == memepr.Member.MetadataToken);
+                EntityColumnInfo ec = this.GetEntityInfo<T>().Columns.FirstOrDefault(r => r.PropertyInfo.MetadataToken == member.Member.MetadataToken);
                 if (ec != null)
                 {
                     return ec.DbColumnName;
@@ -138,11 +138,11 @@ namespace WorkData
 
         public DbColumnInfo GetDbColumnInfo<T>(Expression<Func<T, object>> expression)
         {
-            var ex = GetMemeberExpression(expression);
-            if (ex is MemberExpression memepr)
+            var ex = GetMemberExpression(expression);
+            if (ex is MemberExpression member)
             {
                 var columnList = this.GetEntityInfo<T>().Columns;
-                EntityColumnInfo ec = columnList.FirstOrDefault(r => r.PropertyInfo.MetadataToken == memepr.Member.MetadataToken);
+                EntityColumnInfo ec = columnList.FirstOrDefault(r => r.PropertyInfo.MetadataToken == member.Member.MetadataToken);
                 if (ec != null)
                 {
                     return EntityColumnToDbColumn(this.GetEntityInfo<T>(), this.GetTableName<T>(), ec);
@@ -171,7 +171,7 @@ namespace WorkData
             return await base.UseTranAsync(async () => { var t = action(this); await Task.CompletedTask; return t; }, errorCallBack);
         }
 
-        private static Expression GetMemeberExpression<T>(Expression<Func<T, object>> expression)
+        private static Expression GetMemberExpression<T>(Expression<Func<T, object>> expression)
         {
             var body = expression.Body;
             if (expression.Body is UnaryExpression u && u.NodeType == ExpressionType.Convert)

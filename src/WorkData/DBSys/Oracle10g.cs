@@ -120,71 +120,71 @@ namespace WorkData
 
         public string GetString(string sql)
         {
-            string abc = string.Empty;
+            string result = string.Empty;
             try
             {
-                abc = GetDataTable(sql).Rows[0][0].ToString();
+                result = GetDataTable(sql).Rows[0][0].ToString();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("---------出现异常----------");
             }
-            return abc;
+            return result;
         }
 
         public string[] GetArray(string sql)
         {
             int num = this.GetCount(sql);
-            string[] abc = new string[num];
+            string[] array = new string[num];
             for (int i = 0; i < num; i++)
             {
-                abc[i] = GetDataTable(sql).Rows[i][0].ToString();
+                array[i] = GetDataTable(sql).Rows[i][0].ToString();
             }
-            return abc;
+            return array;
         }
 
         public List<string[]> Get2Array(int col, string sql)
         {
             int num = this.GetCount(sql);
-            List<string[]> abc = new List<string[]>();
+            List<string[]> list = new List<string[]>();
             for (int i = 0; i < num; i++)
             {
-                string[] test = new string[col];
+                string[] item = new string[col];
                 for (int j = 0; j < col; j++)
                 {
-                    test[j] = GetDataTable(sql).Rows[i][j].ToString();
+                    item[j] = GetDataTable(sql).Rows[i][j].ToString();
                 }
-                abc.Add(test);
+                list.Add(item);
             }
-            return abc;
+            return list;
         }
 
         public List<string[]> Get2Array(string sql)
         {
             int num = this.GetCount(sql);
-            List<string[]> abc = new List<string[]>();
+            List<string[]> list = new List<string[]>();
             var dt = GetDataTable(sql);
             for (int i = 0; i < num; i++)
             {
-                string[] test = new string[dt.Columns.Count];
+                string[] item = new string[dt.Columns.Count];
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
-                    test[j] = dt.Rows[i][j].ToString();
+                    item[j] = dt.Rows[i][j].ToString();
                 }
-                abc.Add(test);
+                list.Add(item);
             }
-            return abc;
+            return list;
         }
 
         public List<string> GetList(string sql)
         {
             int num = this.GetCount(sql);
-            List<string> abc = new List<string>();
+            List<string> list = new List<string>();
             for (int i = 0; i < num; i++)
             {
-                abc.Add(GetDataTable(sql).Rows[i][0].ToString());
+                list.Add(GetDataTable(sql).Rows[i][0].ToString());
             }
-            return abc;
+            return list;
         }
 
         /// <summary>

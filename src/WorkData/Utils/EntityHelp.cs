@@ -104,10 +104,10 @@ public static class EntityHelp
         var info1 = DBHelp.Db.GetDbColumnInfo<InterpretDepthLayer>(o => o.MAXZ);
         if (!DBHelp.Db.DbMaintenance.IsAnyColumn(tableNameOfInterpretDepthLayer, info1.DbColumnName))
             DBHelp.Db.DbMaintenance.AddColumn(tableNameOfInterpretDepthLayer, info1);
-        var tableNameOfInterpretDepthLayer2 = DBHelp.Db.GetTableName<InterpretTimeLayer>();
+        var tableNameOfInterpretTimeLayer = DBHelp.Db.GetTableName<InterpretTimeLayer>();
         var info2 = DBHelp.Db.GetDbColumnInfo<InterpretTimeLayer>(o => o.MAXZ);
-        if (!DBHelp.Db.DbMaintenance.IsAnyColumn(tableNameOfInterpretDepthLayer2, info2.DbColumnName))
-            DBHelp.Db.DbMaintenance.AddColumn(tableNameOfInterpretDepthLayer2, info2);
+        if (!DBHelp.Db.DbMaintenance.IsAnyColumn(tableNameOfInterpretTimeLayer, info2.DbColumnName))
+            DBHelp.Db.DbMaintenance.AddColumn(tableNameOfInterpretTimeLayer, info2);
 
         {
             var tableName = DBHelp.Db.GetTableName<InterpretDrillWellLayered>();
@@ -157,9 +157,9 @@ public static class EntityHelp
             var findColumn = columns.FirstOrDefault(r => r.PropertyName == member.Member.Name);
             if (findColumn != null)
             {
-                var sqlList =
+                var sql =
                     $"CREATE INDEX IDX_{tableName.ToUpper()}_{findColumn.DbColumnName.ToUpper()} ON {tableName.ToUpper()} ({findColumn.DbColumnName.ToUpper()});";
-                DBHelp.Db.Ado.ExecuteCommand(sqlList);
+                DBHelp.Db.Ado.ExecuteCommand(sql);
             }
         }
     }
