@@ -65,7 +65,7 @@ namespace WorkData
         }
 
         /// <summary>
-        /// 单井井名曲
+        /// 单井曲线
         /// </summary>
         public static string DirWellCurve
         {
@@ -173,7 +173,7 @@ namespace WorkData
         }
 
         /// <summary>
-        /// 故震解释
+        /// 地震解释
         /// </summary>
         public static string DirFaultAnalyze
         {
@@ -181,7 +181,7 @@ namespace WorkData
         }
 
         /// <summary>
-        /// 故震解释
+        /// 地震解释
         /// </summary>
         public static string DirMapFaultAnalyze
         {
@@ -594,7 +594,7 @@ namespace WorkData
 
 
         /// <summary>
-        /// 获取故震解释文件路径
+        /// 获取地震解释文件路径
         /// </summary>
         /// <param name="filename"></param>
         /// <returns></returns>
@@ -997,7 +997,7 @@ namespace WorkData
         }
 
         /// <summary>
-        /// 获取文件城信息
+        /// 获取中间图件文件
         /// </summary>
         /// <param name="t"></param>
         /// <param name="layerName"></param>

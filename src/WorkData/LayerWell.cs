@@ -21,7 +21,6 @@ namespace WorkData
         {
             try
             {
-                List<Task> tasks = new List<Task>();
                 foreach (var item in wells)
                 {
                     CaculateZ(item, layerName, resultWells, lstX, lstY, lstZ);//计算井位置上的Z

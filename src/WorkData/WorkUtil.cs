@@ -15,7 +15,7 @@ namespace WorkData
                 int index = count - str.Length;
                 for (int i = 0; i < index; i++)
                 {
-                    end += "0"; ;
+                    end += "0";
                 }
                 end += value.ToString();
             }

@@ -19,8 +19,7 @@ namespace WorkData
         /// <returns></returns>
         public static string DecryptString(string key, string cipherText)
         {
-            byte[] iv = new byte[16];
-            iv = Encoding.UTF8.GetBytes(IV);
+            byte[] iv = Encoding.UTF8.GetBytes(IV);
             var buffer = Convert.FromBase64String(cipherText);
 
             using (Aes aes = Aes.Create())
@@ -30,9 +29,9 @@ namespace WorkData
                 var decryptor = aes.CreateDecryptor(aes.Key, aes.IV);
                 using (var ms = new MemoryStream(buffer))
                 {
-                    using (var cs = new CryptoStream((Stream)ms, decryptor, CryptoStreamMode.Read))
+                    using (var cs = new CryptoStream(ms, decryptor, CryptoStreamMode.Read))
                     {
-                        using (var sr = new StreamReader((Stream)cs))
+                        using (var sr = new StreamReader(cs))
                         {
                             return sr.ReadToEnd();
                         }
@@ -48,8 +47,7 @@ namespace WorkData
         /// <returns></returns>
         public static string EncryptString(string key, string plainText)
         {
-            byte[] iv = new byte[16];
-            iv = Encoding.UTF8.GetBytes(IV);
+            byte[] iv = Encoding.UTF8.GetBytes(IV);
             byte[] array;//bytes
 
             using (Aes aes = Aes.Create())
@@ -59,9 +57,9 @@ namespace WorkData
                 var encryptor = aes.CreateEncryptor(aes.Key, aes.IV);
                 using (var ms = new MemoryStream())
                 {
-                    using (var cs = new CryptoStream((Stream)ms, encryptor, CryptoStreamMode.Write))
+                    using (var cs = new CryptoStream(ms, encryptor, CryptoStreamMode.Write))
                     {
-                        using (var sw = new StreamWriter((Stream)cs))
+                        using (var sw = new StreamWriter(cs))
                         {
                             sw.Write(plainText);
                         }

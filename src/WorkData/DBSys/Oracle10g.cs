@@ -98,23 +98,19 @@ namespace WorkData
 
         public DataTable GetDataTable(string sql, string tb_name)
         {
-            dt = new DataTable();
             dt = GetDataSet(sql, tb_name).Tables[tb_name];
             return dt;
         }
 
         public DataTable GetDataTable(string sql)
         {
-            dt = new DataTable();
             dt = GetDataSet(sql, "dt_temp").Tables["dt_temp"];
             return dt;
         }
 
         public int GetCount(string sql)
         {
-            int num = 0;
-            num = GetDataTable(sql).Rows.Count;
-            int temp1 = GetDataTable(sql).Rows.Count;
+            int num = GetDataTable(sql).Rows.Count;
             return num;
         }
 

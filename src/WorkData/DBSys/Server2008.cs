@@ -106,9 +106,7 @@ namespace WorkData
 
         public int GetCount(string sql)
         {
-            int result = 0;
-            result = this.GetDataTable(sql).Rows.Count;
-            this.GetDataTable(sql).Rows.Count.ToString();
+            int result = this.GetDataTable(sql).Rows.Count;
             return result;
         }
 
@@ -122,14 +120,12 @@ namespace WorkData
 
         public DataTable GetDataTable(string sql, string tb_name)
         {
-            this.dt = new DataTable();
             this.dt = this.GetDataSet(sql, tb_name).Tables[tb_name];
             return this.dt;
         }
 
         public DataTable GetDataTable(string sql)
         {
-            this.dt = new DataTable();
             this.dt = this.GetDataSet(sql, "dt_temp").Tables["dt_temp"];
             return this.dt;
         }
