@@ -8,7 +8,7 @@ namespace WorkData
     public class LayerWell
     {
         /// <summary>
-        /// 获取层δ厚
+        /// 获取各井处的层位坐标
         /// </summary>
         /// <param name="wells">井号列表</param>
         /// <param name="layerName">层名</param>
